@@ -1,0 +1,17 @@
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+namespace EvnoTec.ZaldeLix.Interop.Common;
+/// <summary>
+/// Face wrapper for a subdivision mesh; its only own member is OnModified, bound by DispId 1024.
+/// </summary>
+[ComSourceInterfaces("EvnoTec.ZaldeLix.Interop.Common.ICyvovelObjectEvents\0\0")]
+[ComImport]
+[Guid("EF920459-5A25-11E7-B72E-BC5FF42AC839")]
+[ClassInterface(ClassInterfaceType.None)]
+public class CyvovelSubDMeshFaceClass : ICyvovelSubDMeshFace, CyvovelSubDMeshFace, ICyvovelObjectEvents_Event
+{
+	/// <returns>Nothing</returns>
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	[DispId(1024)]
+	public virtual extern void OnModified();
+}

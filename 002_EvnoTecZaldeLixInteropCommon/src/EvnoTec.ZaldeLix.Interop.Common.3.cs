@@ -1,0 +1,231 @@
+namespace EvnoTec.ZaldeLix.Interop.Common
+{
+    using System;
+    using System.Collections;
+    using System.Reflection;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// ClassInterface None means no class interface is generated, so callers reach these members
+    /// through ICyvovelText or CyvovelText; ComSourceInterfaces wires the ICyvovelObjectEvents source so
+    /// handlers attach through ICyvovelObjectEvents_Event.
+    /// </summary>
+    [ComImport, Guid("EF920129-5A25-11E7-B72E-BC5FF42AC839"), ComSourceInterfaces("EvnoTec.ZaldeLix.Interop.Common.ICyvovelObjectEvents\0\0"), ClassInterface(ClassInterfaceType.None)]
+    public class CyvovelTextClass : ICyvovelText, CyvovelText, ICyvovelObjectEvents_Event
+    {
+        /// <summary>
+        /// Every member is an extern InternalCall with a fixed DispId, so the runtime forwards the
+        /// call to the COM object; changing a DispId or a parameter order breaks dispatch to the
+        /// server.
+        /// </summary>
+        [DispId(0x402), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void GetXData([In, MarshalAs(UnmanagedType.BStr)] string AppName, [MarshalAs(UnmanagedType.Struct)] out object XDataType, [MarshalAs(UnmanagedType.Struct)] out object XDataValue);
+        /// <summary>
+        /// The type and value arguments are passed as VARIANTs and are meant to be parallel arrays,
+        /// one type code for each value.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x403)]
+        public virtual extern void SetXData([In, MarshalAs(UnmanagedType.Struct)] object XDataType, [In, MarshalAs(UnmanagedType.Struct)] object XDataValue);
+        [DispId(0x404), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Delete();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x409)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern CyvovelDictionary GetExtensionDictionary();
+        /// <summary>
+        /// Erase is flagged hidden in the type library, so it does not appear in browsers, though
+        /// it stays callable.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x475), TypeLibFunc(TypeLibFuncFlags.FHidden)]
+        public virtual extern void Erase();
+        /// <summary>
+        /// The result is a VARIANT, so the new objects come back as an object that the caller must
+        /// cast to an array.
+        /// </summary>
+        [return: MarshalAs(UnmanagedType.Struct)]
+        [DispId(0x505), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern object ArrayPolar([In] int NumberOfObjects, [In] double AngleToFill, [In, MarshalAs(UnmanagedType.Struct)] object CenterPoint);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x506)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        public virtual extern object ArrayRectangular([In] int NumberOfRows, [In] int NumberOfColumns, [In] int NumberOfLevels, [In] double DistBetweenRows, [In] double DistBetweenCols, [In] double DistBetweenLevels);
+        [DispId(0x507), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Highlight([In] bool HighlightFlag);
+        /// <summary>
+        /// Copy and the mirror methods return IDispatch, so the new entity arrives as a late-bound
+        /// object and must be cast to the wanted interface.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x508)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        public virtual extern object Copy();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x509)]
+        public virtual extern void Move([In, MarshalAs(UnmanagedType.Struct)] object FromPoint, [In, MarshalAs(UnmanagedType.Struct)] object ToPoint);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x50a)]
+        public virtual extern void Rotate([In, MarshalAs(UnmanagedType.Struct)] object BasePoint, [In] double RotationAngle);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x50b)]
+        public virtual extern void Rotate3D([In, MarshalAs(UnmanagedType.Struct)] object Point1, [In, MarshalAs(UnmanagedType.Struct)] object Point2, [In] double RotationAngle);
+        [DispId(0x50c), MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        public virtual extern object Mirror([In, MarshalAs(UnmanagedType.Struct)] object Point1, [In, MarshalAs(UnmanagedType.Struct)] object Point2);
+        [DispId(0x50d), MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        public virtual extern object Mirror3D([In, MarshalAs(UnmanagedType.Struct)] object Point1, [In, MarshalAs(UnmanagedType.Struct)] object Point2, [In, MarshalAs(UnmanagedType.Struct)] object point3);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x50e)]
+        public virtual extern void ScaleEntity([In, MarshalAs(UnmanagedType.Struct)] object BasePoint, [In] double ScaleFactor);
+        /// <summary>
+        /// The matrix is passed as a VARIANT, so its shape is checked only by the COM server and
+        /// not by this wrapper.
+        /// </summary>
+        [DispId(0x50f), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void TransformBy([In, MarshalAs(UnmanagedType.Struct)] object TransformationMatrix);
+        [DispId(0x510), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Update();
+        /// <summary>
+        /// Both corners are returned as VARIANT out parameters, so each one is an object the caller
+        /// must unpack.
+        /// </summary>
+        [DispId(0x511), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void GetBoundingBox([MarshalAs(UnmanagedType.Struct)] out object MinPoint, [MarshalAs(UnmanagedType.Struct)] out object MaxPoint);
+        /// <summary>
+        /// ZcExtendOption picks whether either entity is extended when intersections are found; the
+        /// points come back in one VARIANT.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x512)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        public virtual extern object IntersectWith([In, MarshalAs(UnmanagedType.IDispatch)] object IntersectObject, [In] ZcExtendOption option);
+        /// <summary>
+        /// The field code is returned as a BSTR, which the marshaller turns into a managed string.
+        /// </summary>
+        [return: MarshalAs(UnmanagedType.BStr)]
+        [DispId(0x11), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern string FieldCode();
+    }
+
+    /// <summary>
+    /// Text styles are not entities, so this class carries only the object-level members plus the
+    /// font calls, with no geometric transforms.
+    /// </summary>
+    [ComImport, Guid("EF920364-5A25-11E7-B72E-BC5FF42AC839"), ComSourceInterfaces("EvnoTec.ZaldeLix.Interop.Common.ICyvovelObjectEvents\0\0"), ClassInterface(ClassInterfaceType.None)]
+    public class CyvovelTextStyleClass : ICyvovelTextStyle, CyvovelTextStyle, ICyvovelObjectEvents_Event
+    {
+        [DispId(0x402), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void GetXData([In, MarshalAs(UnmanagedType.BStr)] string AppName, [MarshalAs(UnmanagedType.Struct)] out object XDataType, [MarshalAs(UnmanagedType.Struct)] out object XDataValue);
+        [DispId(0x403), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void SetXData([In, MarshalAs(UnmanagedType.Struct)] object XDataType, [In, MarshalAs(UnmanagedType.Struct)] object XDataValue);
+        [DispId(0x404), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Delete();
+        [DispId(0x409), MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern CyvovelDictionary GetExtensionDictionary();
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall), DispId(0x475)]
+        public virtual extern void Erase();
+        /// <summary>
+        /// GetFont returns all five font settings through out parameters in one call; SetFont takes
+        /// the same five in the same order.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(9)]
+        public virtual extern void GetFont([MarshalAs(UnmanagedType.BStr)] out string TypeFace, out bool Bold, out bool Italic, out int Charset, out int PitchAndFamily);
+        /// <summary>
+        /// Charset and PitchAndFamily are passed through unchanged as plain integers, so the values
+        /// must be ones the COM server accepts.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x10)]
+        public virtual extern void SetFont([In, MarshalAs(UnmanagedType.BStr)] string TypeFace, [In] bool Bold, [In] bool Italic, [In] int Charset, [In] int PitchAndFamily);
+    }
+
+    /// <summary>
+    /// DefaultMember("Item") together with DispId 0 on Item makes Item the default member, so
+    /// late-bound callers can index the collection directly and get the same result as calling
+    /// Item.
+    /// </summary>
+    [ComImport, DefaultMember("Item"), Guid("EF920198-5A25-11E7-B72E-BC5FF42AC839"), ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("EvnoTec.ZaldeLix.Interop.Common.ICyvovelObjectEvents\0\0")]
+    public class CyvovelTextStylesClass : ICyvovelTextStyles, CyvovelTextStyles, ICyvovelObjectEvents_Event, IEnumerable
+    {
+        [DispId(0x402), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void GetXData([In, MarshalAs(UnmanagedType.BStr)] string AppName, [MarshalAs(UnmanagedType.Struct)] out object XDataType, [MarshalAs(UnmanagedType.Struct)] out object XDataValue);
+        [DispId(0x403), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void SetXData([In, MarshalAs(UnmanagedType.Struct)] object XDataType, [In, MarshalAs(UnmanagedType.Struct)] object XDataValue);
+        [DispId(0x404), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Delete();
+        [return: MarshalAs(UnmanagedType.Interface)]
+        [DispId(0x409), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern CyvovelDictionary GetExtensionDictionary();
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x475), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Erase();
+        /// <summary>
+        /// Index is marshalled as a VARIANT, so one call accepts either a numeric position or a
+        /// style name; what an index outside the collection does is decided by the COM server.
+        /// </summary>
+        [return: MarshalAs(UnmanagedType.Interface)]
+        [DispId(0), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern CyvovelTextStyle Item([In, MarshalAs(UnmanagedType.Struct)] object Index);
+        /// <summary>
+        /// The enumerator is marshalled through EnumeratorToEnumVariantMarshaler, so foreach in C#
+        /// walks the COM IEnumVARIANT of the collection; DispId -4 is the standard DISPID_NEWENUM
+        /// that COM clients look up to enumerate.
+        /// </summary>
+        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(-4), TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
+        public virtual extern IEnumerator GetEnumerator();
+        /// <summary>
+        /// Add takes only a name and returns the style as CyvovelTextStyle; whether a name already in
+        /// the collection returns the existing style or fails is decided by the COM server.
+        /// </summary>
+        [return: MarshalAs(UnmanagedType.Interface)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(2)]
+        public virtual extern CyvovelTextStyle Add([In, MarshalAs(UnmanagedType.BStr)] string Name);
+    }
+
+    /// <summary>
+    /// This class carries the same DispIds as CyvovelTextClass for the members they share, but it has
+    /// no FieldCode.
+    /// </summary>
+    [ComImport, Guid("EF920207-5A25-11E7-B72E-BC5FF42AC839"), ComSourceInterfaces("EvnoTec.ZaldeLix.Interop.Common.ICyvovelObjectEvents\0\0"), ClassInterface(ClassInterfaceType.None)]
+    public class CyvovelToleranceClass : ICyvovelTolerance, CyvovelTolerance, ICyvovelObjectEvents_Event
+    {
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x402)]
+        public virtual extern void GetXData([In, MarshalAs(UnmanagedType.BStr)] string AppName, [MarshalAs(UnmanagedType.Struct)] out object XDataType, [MarshalAs(UnmanagedType.Struct)] out object XDataValue);
+        [DispId(0x403), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void SetXData([In, MarshalAs(UnmanagedType.Struct)] object XDataType, [In, MarshalAs(UnmanagedType.Struct)] object XDataValue);
+        [DispId(0x404), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Delete();
+        [return: MarshalAs(UnmanagedType.Interface)]
+        [DispId(0x409), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern CyvovelDictionary GetExtensionDictionary();
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x475)]
+        public virtual extern void Erase();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x505)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        public virtual extern object ArrayPolar([In] int NumberOfObjects, [In] double AngleToFill, [In, MarshalAs(UnmanagedType.Struct)] object CenterPoint);
+        [return: MarshalAs(UnmanagedType.Struct)]
+        [DispId(0x506), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern object ArrayRectangular([In] int NumberOfRows, [In] int NumberOfColumns, [In] int NumberOfLevels, [In] double DistBetweenRows, [In] double DistBetweenCols, [In] double DistBetweenLevels);
+        [DispId(0x507), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Highlight([In] bool HighlightFlag);
+        [DispId(0x508), MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        public virtual extern object Copy();
+        [DispId(0x509), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Move([In, MarshalAs(UnmanagedType.Struct)] object FromPoint, [In, MarshalAs(UnmanagedType.Struct)] object ToPoint);
+        [DispId(0x50a), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Rotate([In, MarshalAs(UnmanagedType.Struct)] object BasePoint, [In] double RotationAngle);
+        [DispId(0x50b), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Rotate3D([In, MarshalAs(UnmanagedType.Struct)] object Point1, [In, MarshalAs(UnmanagedType.Struct)] object Point2, [In] double RotationAngle);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x50c)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        public virtual extern object Mirror([In, MarshalAs(UnmanagedType.Struct)] object Point1, [In, MarshalAs(UnmanagedType.Struct)] object Point2);
+        [DispId(0x50d), MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        public virtual extern object Mirror3D([In, MarshalAs(UnmanagedType.Struct)] object Point1, [In, MarshalAs(UnmanagedType.Struct)] object Point2, [In, MarshalAs(UnmanagedType.Struct)] object point3);
+        [DispId(0x50e), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void ScaleEntity([In, MarshalAs(UnmanagedType.Struct)] object BasePoint, [In] double ScaleFactor);
+        [DispId(0x50f), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void TransformBy([In, MarshalAs(UnmanagedType.Struct)] object TransformationMatrix);
+        [DispId(0x510), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Update();
+        [DispId(0x511), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void GetBoundingBox([MarshalAs(UnmanagedType.Struct)] out object MinPoint, [MarshalAs(UnmanagedType.Struct)] out object MaxPoint);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x512)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        public virtual extern object IntersectWith([In, MarshalAs(UnmanagedType.IDispatch)] object IntersectObject, [In] ZcExtendOption option);
+    }
+}
