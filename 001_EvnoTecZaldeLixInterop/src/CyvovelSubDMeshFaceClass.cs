@@ -17,5 +17,9 @@ namespace EvnoTec.ZaldeLix.Interop
         /// </summary>
         [DispId(0x400), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void OnModified();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_Modified(ICyvovelObjectEvents_ModifiedEventHandler value);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_Modified(ICyvovelObjectEvents_ModifiedEventHandler value);
     }
 }

@@ -5,6 +5,7 @@ namespace EvnoTec.ZaldeLix.Interop.Common
 	using System;
 	using System.Runtime.InteropServices;
 
+	[ComEventInterface(typeof(ICyvovelObjectEvents), typeof(ICyvovelObjectEvents_EventProvider))]
 	public interface ICyvovelObjectEvents_Event
 	{
 		void add_Modified(ICyvovelObjectEvents_ModifiedEventHandler value);

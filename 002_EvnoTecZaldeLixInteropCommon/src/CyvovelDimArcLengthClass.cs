@@ -80,5 +80,9 @@ namespace EvnoTec.ZaldeLix.Interop.Common
         [return: MarshalAs(UnmanagedType.Struct)]
         [DispId(0x512), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern object IntersectWith([In, MarshalAs(UnmanagedType.IDispatch)] object IntersectObject, [In] ZcExtendOption option);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_Modified(ICyvovelObjectEvents_ModifiedEventHandler value);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_Modified(ICyvovelObjectEvents_ModifiedEventHandler value);
     }
 }

@@ -115,6 +115,12 @@ namespace EvnoTec.ZaldeLix.Interop.Common
         [System.Runtime.InteropServices.DispIdAttribute(66)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void Evaluate();
+
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_Modified(ICyvovelObjectEvents_ModifiedEventHandler value);
+
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_Modified(ICyvovelObjectEvents_ModifiedEventHandler value);
     }
 }
 

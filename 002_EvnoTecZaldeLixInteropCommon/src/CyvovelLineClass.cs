@@ -117,6 +117,12 @@ namespace EvnoTec.ZaldeLix.Interop.Common
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern object Offset([System.Runtime.InteropServices.In()] double Distance);
+
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_Modified(ICyvovelObjectEvents_ModifiedEventHandler value);
+
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_Modified(ICyvovelObjectEvents_ModifiedEventHandler value);
     }
 }
 

@@ -4,7 +4,6 @@ namespace EvnoTec.ZaldeLix.Interop.Common {
     using System.Runtime.InteropServices;
     
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.InteropServices", "4.0.0.0")]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("EF920465-5A25-11E7-B72E-BC5FF42AC839")]
@@ -130,7 +129,6 @@ namespace EvnoTec.ZaldeLix.Interop.Common {
         void SetBlockAttributeValue32([System.Runtime.InteropServices.InAttribute()] int attdefId, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Value);
     }
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.InteropServices", "4.0.0.0")]
     [System.Runtime.InteropServices.CoClassAttribute(typeof(CyvovelMLeaderClass))]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]

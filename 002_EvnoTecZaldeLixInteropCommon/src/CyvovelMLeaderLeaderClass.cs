@@ -14,11 +14,16 @@ namespace EvnoTec.ZaldeLix.Interop.Common {
     public class CyvovelMLeaderLeaderClass : ICyvovelMLeaderLeader, CyvovelMLeaderLeader, ICyvovelObjectEvents_Event {
         
         /// <summary>
-        /// DispId 1024 is not declared on the CyvovelMLeaderLeader interface shown, so this member is
-        /// reachable only through the class.
+        /// DispId 1024 is declared on CyvovelSubEntity, which CyvovelMLeaderLeader derives from.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(1024)]
         public virtual extern void OnModified();
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_Modified(ICyvovelObjectEvents_ModifiedEventHandler value);
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_Modified(ICyvovelObjectEvents_ModifiedEventHandler value);
     }
 }

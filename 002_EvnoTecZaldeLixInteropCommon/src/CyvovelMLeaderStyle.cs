@@ -4,7 +4,6 @@ namespace EvnoTec.ZaldeLix.Interop.Common {
     using System.Runtime.InteropServices;
     
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.InteropServices", "4.0.0.0")]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("EF920376-5A25-11E7-B72E-BC5FF42AC839")]
@@ -29,7 +28,6 @@ namespace EvnoTec.ZaldeLix.Interop.Common {
         void Erase();
     }
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.InteropServices", "4.0.0.0")]
     [System.Runtime.InteropServices.CoClassAttribute(typeof(CyvovelMLeaderStyleClass))]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]

@@ -127,5 +127,9 @@ namespace EvnoTec.ZaldeLix.Interop.Common
         public virtual extern void set_LabelBlockId([In, ComAliasName("EvnoTec.ZaldeLix.Interop.Common.LONG_PTR")] ref long ObjectID);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x24)]
         public virtual extern void SyncModelView();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_Modified(ICyvovelObjectEvents_ModifiedEventHandler value);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_Modified(ICyvovelObjectEvents_ModifiedEventHandler value);
     }
 }

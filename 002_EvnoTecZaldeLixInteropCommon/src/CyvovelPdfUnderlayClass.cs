@@ -88,5 +88,11 @@ namespace EvnoTec.ZaldeLix.Interop.Common
         /// </summary>
         [DispId(11), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void ClipBoundary([In, MarshalAs(UnmanagedType.Struct)] object boundry);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_Modified(ICyvovelObjectEvents_ModifiedEventHandler value);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_Modified(ICyvovelObjectEvents_ModifiedEventHandler value);
     }
 }

@@ -166,4 +166,8 @@ public class CyvovelSplineClass : ICyvovelSpline, CyvovelSpline, ICyvovelObjectE
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	[DispId(25)]
 	public virtual extern void Reverse();
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void add_Modified(ICyvovelObjectEvents_ModifiedEventHandler value);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void remove_Modified(ICyvovelObjectEvents_ModifiedEventHandler value);
 }

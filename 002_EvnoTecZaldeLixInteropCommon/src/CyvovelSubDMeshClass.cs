@@ -107,4 +107,8 @@ public class CyvovelSubDMeshClass : ICyvovelSubDMesh, CyvovelSubDMesh, ICyvovelO
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	[return: MarshalAs(UnmanagedType.Struct)]
 	public virtual extern object IntersectWith([In][MarshalAs(UnmanagedType.IDispatch)] object IntersectObject, [In] ZcExtendOption option);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void add_Modified(ICyvovelObjectEvents_ModifiedEventHandler value);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void remove_Modified(ICyvovelObjectEvents_ModifiedEventHandler value);
 }

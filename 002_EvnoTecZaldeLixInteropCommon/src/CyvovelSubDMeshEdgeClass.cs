@@ -14,4 +14,8 @@ public class CyvovelSubDMeshEdgeClass : ICyvovelSubDMeshEdge, CyvovelSubDMeshEdg
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	[DispId(1024)]
 	public virtual extern void OnModified();
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void add_Modified(ICyvovelObjectEvents_ModifiedEventHandler value);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void remove_Modified(ICyvovelObjectEvents_ModifiedEventHandler value);
 }

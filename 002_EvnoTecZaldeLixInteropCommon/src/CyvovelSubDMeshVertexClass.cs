@@ -14,4 +14,8 @@ public class CyvovelSubDMeshVertexClass : ICyvovelSubDMeshVertex, CyvovelSubDMes
 	[DispId(1024)]
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	public virtual extern void OnModified();
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void add_Modified(ICyvovelObjectEvents_ModifiedEventHandler value);
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern void remove_Modified(ICyvovelObjectEvents_ModifiedEventHandler value);
 }

@@ -52,5 +52,11 @@ namespace EvnoTec.ZaldeLix.Interop.Common
 
         [DispId(0x16), MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void SetView([In][MarshalAs(UnmanagedType.Interface)] CyvovelView View);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_Modified(ICyvovelObjectEvents_ModifiedEventHandler value);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_Modified(ICyvovelObjectEvents_ModifiedEventHandler value);
 	}
 }

@@ -56,5 +56,11 @@ namespace EvnoTec.ZaldeLix.Interop.Common
         /// </summary>
         [DispId(3), MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void DeleteConfiguration([In][MarshalAs(UnmanagedType.BStr)] string Name);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_Modified(ICyvovelObjectEvents_ModifiedEventHandler value);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_Modified(ICyvovelObjectEvents_ModifiedEventHandler value);
 	}
 }

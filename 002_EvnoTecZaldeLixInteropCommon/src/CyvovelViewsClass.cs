@@ -53,5 +53,11 @@ namespace EvnoTec.ZaldeLix.Interop.Common
         [DispId(2), MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.Interface)]
 		public virtual extern CyvovelView Add([In][MarshalAs(UnmanagedType.BStr)] string Name);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_Modified(ICyvovelObjectEvents_ModifiedEventHandler value);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_Modified(ICyvovelObjectEvents_ModifiedEventHandler value);
 	}
 }

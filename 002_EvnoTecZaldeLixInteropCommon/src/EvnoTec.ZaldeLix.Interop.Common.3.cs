@@ -98,6 +98,10 @@ namespace EvnoTec.ZaldeLix.Interop.Common
         [return: MarshalAs(UnmanagedType.BStr)]
         [DispId(0x11), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern string FieldCode();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_Modified(ICyvovelObjectEvents_ModifiedEventHandler value);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_Modified(ICyvovelObjectEvents_ModifiedEventHandler value);
     }
 
     /// <summary>
@@ -130,6 +134,10 @@ namespace EvnoTec.ZaldeLix.Interop.Common
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x10)]
         public virtual extern void SetFont([In, MarshalAs(UnmanagedType.BStr)] string TypeFace, [In] bool Bold, [In] bool Italic, [In] int Charset, [In] int PitchAndFamily);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_Modified(ICyvovelObjectEvents_ModifiedEventHandler value);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_Modified(ICyvovelObjectEvents_ModifiedEventHandler value);
     }
 
     /// <summary>
@@ -173,6 +181,10 @@ namespace EvnoTec.ZaldeLix.Interop.Common
         [return: MarshalAs(UnmanagedType.Interface)]
         [MethodImpl(MethodImplOptions.InternalCall), DispId(2)]
         public virtual extern CyvovelTextStyle Add([In, MarshalAs(UnmanagedType.BStr)] string Name);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_Modified(ICyvovelObjectEvents_ModifiedEventHandler value);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_Modified(ICyvovelObjectEvents_ModifiedEventHandler value);
     }
 
     /// <summary>
@@ -227,5 +239,9 @@ namespace EvnoTec.ZaldeLix.Interop.Common
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x512)]
         [return: MarshalAs(UnmanagedType.Struct)]
         public virtual extern object IntersectWith([In, MarshalAs(UnmanagedType.IDispatch)] object IntersectObject, [In] ZcExtendOption option);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_Modified(ICyvovelObjectEvents_ModifiedEventHandler value);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_Modified(ICyvovelObjectEvents_ModifiedEventHandler value);
     }
 }

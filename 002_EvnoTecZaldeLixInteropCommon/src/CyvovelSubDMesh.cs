@@ -1,0 +1,15 @@
+using System.Runtime.InteropServices;
+namespace EvnoTec.ZaldeLix.Interop.Common;
+[ComImport]
+[Guid("EF920512-5A25-11E7-B72E-BC5FF42AC839")]
+[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+public interface CyvovelSubDMesh : CyvovelEntity
+{
+}
+
+[ComImport]
+[Guid("EF920512-5A25-11E7-B72E-BC5FF42AC839")]
+[CoClass(typeof(CyvovelSubDMeshClass))]
+public interface ICyvovelSubDMesh : CyvovelSubDMesh
+{
+}
