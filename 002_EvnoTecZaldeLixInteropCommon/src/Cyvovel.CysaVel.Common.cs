@@ -50,7 +50,7 @@ namespace EvnoTec.ZaldeLix.Interop.Common
 		}
 
 		/// <summary>
-		/// SuppressFinalize keeps the garbage collector from repeating this cleanup.
+		/// Runs the cleanup in Finalize, a plain method that the garbage collector never calls.
 		/// </summary>
 		public void Dispose()
 		{
