@@ -50,7 +50,7 @@ namespace EvnoTec.ZaldeLix.Interop.Common
 			};
 			iidSrc = new Guid(iidSrcBytes);
 			((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref iidSrc, out pCP);
-			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)pCP;
+			m_ConnectionPoint = pCP;
 
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
@@ -100,7 +100,7 @@ namespace EvnoTec.ZaldeLix.Interop.Common
 							// fields, so the next add runs Init again.
 							if (len == 1) // Only item in CP.
 							{
-								System.Runtime.InteropServices.Marshal.ReleaseComObject((object)m_ConnectionPoint);
+								System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
 								m_ConnectionPoint = null;
 								m_aEventSinkHelpers = null;
 							}

@@ -19,7 +19,7 @@ namespace EvnoTec.ZaldeLix.Interop.Common
 						{
 							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 						}
-						System.Runtime.InteropServices.Marshal.ReleaseComObject((object)m_ConnectionPoint);
+						System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
 					}
 				}
 				catch (Exception)

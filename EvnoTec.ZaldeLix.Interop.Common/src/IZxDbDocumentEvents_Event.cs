@@ -44,7 +44,7 @@ namespace EvnoTec.ZaldeLix.Interop.Common
 			};
 			iidSrc = new Guid(iidSrcBytes);
 			((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref iidSrc, out pCP);
-			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)pCP;
+			m_ConnectionPoint = pCP;
 
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}

@@ -15,7 +15,7 @@ namespace EvnoTec.ZaldeLix.Interop.Common
 				{
 					if (m_ConnectionPoint != null)
 					{
-						System.Runtime.InteropServices.Marshal.ReleaseComObject((object)m_ConnectionPoint);
+						System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
 					}
 				}
 				catch (Exception)
